@@ -28,10 +28,8 @@ public class leaderBoardScroll : MonoBehaviour {
 		// scrollTime caps distance moved per frame, unscaled by frame time: 0.05 means at most
 		// 0.05 units each frame.
 		this.trans.position = Vector3.MoveTowards(this.trans.position, target, scrollTime );
-		target = new Vector3(this.trans.position.x, clamp, this.trans.position.z) ;
-		
-		
 		clamp = Mathf.Clamp(clamp, limit.x, limit.y);
+		target = new Vector3(this.trans.position.x, clamp, this.trans.position.z) ;
 
 	}
 	void OnGUI(){
