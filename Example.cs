@@ -4,7 +4,7 @@ using UnityEngine;
 
 class Example {
 	static void Main() {
-		var board = new leaderBoardScroll { scrollSpeed = 10, scrollTime = 0.5f, limit = new Vector2 { x = -2, y = 2 } };
+		var board = new leaderBoardScroll { scrollSpeed = 10, scrollTime = 0.5f, limit = new Vector2 { y = 1 } };
 		board.SendMessage("Start");
 		for (string line; (line = Console.ReadLine()) != null;) {
 			var frame = line.Split(' ');

@@ -64,6 +64,7 @@ public class leaderBoardScroll : MonoBehaviour {
 		if(Event.current.type == EventType.MouseDrag && isTouched )
 		{
 			deltaVal = Input.mousePosition.y - mLastPos.y ;
+			mLastPos = Input.mousePosition;
 			
 			clamp += deltaVal* 0.1f* scrollSpeed * Time.deltaTime;
 		}
